@@ -10,12 +10,15 @@ namespace MelriZo
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the three array references. The copy and the original share
-        /// m_pParamI, m_pParamD and m_pParamS, so a setter called on either one changes both.
+        /// The copy gets its own m_pParamI, m_pParamD and m_pParamS, holding the original's values,
+        /// so a setter called on either one leaves the other as it was.
         /// </summary>
         public MarkerCfg Clone()
         {
             MarkerCfg temp = (MarkerCfg)this.MemberwiseClone();
+            temp.m_pParamI = (int[])m_pParamI.Clone();
+            temp.m_pParamD = (double[])m_pParamD.Clone();
+            temp.m_pParamS = (string[])m_pParamS.Clone();
             return temp;
         }
 
