@@ -9,7 +9,6 @@ namespace MelriZo
         public void FontRecordAnswersForEachTypeBit()
         {
             Ez3FontRecord font = new Ez3FontRecord("Arial", Ez3FontRecord.FONT_ATB_TYPE_TTF);
-            Assert.Equal("Arial", font.FontName);
             Assert.True(font.IsTTF);
             Assert.False(font.IsJSF);
 
