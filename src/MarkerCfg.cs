@@ -228,7 +228,7 @@ namespace MelriZo
 
 		private const int PARAM_DOU_YAGDEFCURRENT	= 13;	// yag 默认电流
 		private const int PARAM_DOU_YAGFPKMAXV		= 14;	// yag fpk为モ电流(目标电流)
-		private const int PARAM_DOU_YAGFPKMINV		= 15;	// yag fpk底电流(预脉冲电流)
+		private const int PARAM_DOU_YAGFPKMINV		= 58;	// yag fpk底电流(预脉冲电流)
         
 		/// <summary>
 		/// The eleven _0 slots hold the first column of YagCurrentmap, and the eleven _1 slots hold

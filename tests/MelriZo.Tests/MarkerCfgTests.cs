@@ -163,6 +163,7 @@ namespace MelriZo
                 power[i] = 10 * i;
             }
             string[] msg = { "a", "b", "c", "d", "e", "f", "g", "h" };
+            cfg.YagFpkMinV = 0.5;
 
             cfg.YagCurrentmap = cur;
             cfg.PowerMap = power;
@@ -171,6 +172,7 @@ namespace MelriZo
             Assert.Equal(cur, cfg.YagCurrentmap);
             Assert.Equal(power, cfg.PowerMap);
             Assert.Equal(msg, cfg.StopMessage);
+            Assert.Equal(0.5, cfg.YagFpkMinV);
 
             cfg.PowerMap[3] = -1.0;
             cfg.YagCurrentmap[3, 1] = -1.0;
