@@ -838,7 +838,7 @@ namespace MelriZo
 			{
 				if (m_pParamI[PARAM_INT_ENEXEBARFILE] == 0)
 					return false;
-				return true; ;
+				return true;
 			}
 			set{m_pParamI[PARAM_INT_ENEXEBARFILE] = value ? 1 : 0; }
 		}
@@ -849,7 +849,7 @@ namespace MelriZo
 			{
 				if (m_pParamI[PARAM_INT_ENPSW] == 0)
 					return false;
-				return true; ;
+				return true;
 			}
 			set { m_pParamI[PARAM_INT_ENPSW] = value ? 1 : 0; }
 		}
@@ -1014,33 +1014,32 @@ namespace MelriZo
 			}
 			set 
 			{
-				double[,] cur =value;
 				// A null value leaves the map unchanged. Otherwise the array must have at least 11
 				// rows and 2 columns, and any extra rows or columns are ignored.
-				if (cur!=null)
+				if (value!=null)
 				{
-					m_pParamD[PARAM_DOU_YAGCURMAP0_0] = cur[0,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP1_0] = cur[1,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP2_0] = cur[2,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP3_0] = cur[3,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP4_0] = cur[4,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP5_0] = cur[5,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP6_0] = cur[6,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP7_0] = cur[7,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP8_0] = cur[8,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP9_0] = cur[9,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP10_0] = cur[10,0];
-					m_pParamD[PARAM_DOU_YAGCURMAP0_1] = cur[0,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP1_1] = cur[1,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP2_1] = cur[2,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP3_1] = cur[3,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP4_1] = cur[4,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP5_1] = cur[5,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP6_1] = cur[6,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP7_1] = cur[7,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP8_1] = cur[8,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP9_1] = cur[9,1];
-					m_pParamD[PARAM_DOU_YAGCURMAP10_1] = cur[10,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP0_0] = value[0,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP1_0] = value[1,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP2_0] = value[2,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP3_0] = value[3,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP4_0] = value[4,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP5_0] = value[5,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP6_0] = value[6,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP7_0] = value[7,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP8_0] = value[8,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP9_0] = value[9,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP10_0] = value[10,0];
+					m_pParamD[PARAM_DOU_YAGCURMAP0_1] = value[0,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP1_1] = value[1,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP2_1] = value[2,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP3_1] = value[3,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP4_1] = value[4,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP5_1] = value[5,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP6_1] = value[6,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP7_1] = value[7,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP8_1] = value[8,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP9_1] = value[9,1];
+					m_pParamD[PARAM_DOU_YAGCURMAP10_1] = value[10,1];
 				}
 			}
 		}
@@ -1066,18 +1065,17 @@ namespace MelriZo
 			// The value must hold at least 11 entries; entries past index 10 are ignored.
 			set
 			{
-				double[] cur =value;
-				m_pParamD[PARAM_DOU_POWERMAP_0] = cur[0];
-				m_pParamD[PARAM_DOU_POWERMAP_1] = cur[1];
-				m_pParamD[PARAM_DOU_POWERMAP_2] = cur[2];
-				m_pParamD[PARAM_DOU_POWERMAP_3] = cur[3];
-				m_pParamD[PARAM_DOU_POWERMAP_4] = cur[4];
-				m_pParamD[PARAM_DOU_POWERMAP_5] = cur[5];
-				m_pParamD[PARAM_DOU_POWERMAP_6] = cur[6];
-				m_pParamD[PARAM_DOU_POWERMAP_7] = cur[7];
-				m_pParamD[PARAM_DOU_POWERMAP_8] = cur[8];
-				m_pParamD[PARAM_DOU_POWERMAP_9] = cur[9];
-				m_pParamD[PARAM_DOU_POWERMAP_10] = cur[10];
+				m_pParamD[PARAM_DOU_POWERMAP_0] = value[0];
+				m_pParamD[PARAM_DOU_POWERMAP_1] = value[1];
+				m_pParamD[PARAM_DOU_POWERMAP_2] = value[2];
+				m_pParamD[PARAM_DOU_POWERMAP_3] = value[3];
+				m_pParamD[PARAM_DOU_POWERMAP_4] = value[4];
+				m_pParamD[PARAM_DOU_POWERMAP_5] = value[5];
+				m_pParamD[PARAM_DOU_POWERMAP_6] = value[6];
+				m_pParamD[PARAM_DOU_POWERMAP_7] = value[7];
+				m_pParamD[PARAM_DOU_POWERMAP_8] = value[8];
+				m_pParamD[PARAM_DOU_POWERMAP_9] = value[9];
+				m_pParamD[PARAM_DOU_POWERMAP_10] = value[10];
 			}
 		}
 		public double FbTickFreq
@@ -1165,15 +1163,14 @@ namespace MelriZo
 			// The value must hold at least 8 entries; entries past index 7 are ignored.
 			set
 			{
-				string[] cur =value;
-				m_pParamS[PARAM_STR_STOPMSG0] = cur[0];
-				m_pParamS[PARAM_STR_STOPMSG1] = cur[1];
-				m_pParamS[PARAM_STR_STOPMSG2] = cur[2];
-				m_pParamS[PARAM_STR_STOPMSG3] = cur[3];
-				m_pParamS[PARAM_STR_STOPMSG4] = cur[4];
-				m_pParamS[PARAM_STR_STOPMSG5] = cur[5];
-				m_pParamS[PARAM_STR_STOPMSG6] = cur[6];
-				m_pParamS[PARAM_STR_STOPMSG7] = cur[7];
+				m_pParamS[PARAM_STR_STOPMSG0] = value[0];
+				m_pParamS[PARAM_STR_STOPMSG1] = value[1];
+				m_pParamS[PARAM_STR_STOPMSG2] = value[2];
+				m_pParamS[PARAM_STR_STOPMSG3] = value[3];
+				m_pParamS[PARAM_STR_STOPMSG4] = value[4];
+				m_pParamS[PARAM_STR_STOPMSG5] = value[5];
+				m_pParamS[PARAM_STR_STOPMSG6] = value[6];
+				m_pParamS[PARAM_STR_STOPMSG7] = value[7];
 			}
 		}
 		public string strWaitForStartIO
