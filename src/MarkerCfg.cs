@@ -170,13 +170,13 @@ namespace MelriZo
 		private const int PARAM_INT_MARKSTARTPORTLOWVALID	= 37;// 打标启动输入端口低电平有效
 		private const int PARAM_INT_ENSTARTPULSEMODE	= 38;	// 启动打标触发脉冲模式
 		private const int PARAM_INT_ENLOCKINPUTPORT		= 39;	// 打标时锁定打标启动输入端口
-		private const int PARAM_INT_MAEKFIN_OUTPUT		= 40;	// 打标结束 输出信号
-		private const int PARAM_INT_MAEKFIN_OUTPUTLOWVALID	= 41;	// 打标结束 输出信号低电平有效	
-		private const int PARAM_INT_MAEKFIN_PULSETIME	= 42;	// 打标结束 输出脉冲时间
-		private const int PARAM_INT_MAEKFIN_DELAY		= 43;	// 打标结束延时时间
-		private const int PARAM_INT_MAEK_OUTPUT			= 44;	// 打标输出
-		private const int PARAM_INT_MAEK_OUTPUTLOWVALID	= 45;	// 打标输出低电平有效
-		private const int PARAM_INT_MAEKSTARTDELAY		= 46;	// 打标开始信号延时时间
+		private const int PARAM_INT_MARKFIN_OUTPUT		= 40;	// 打标结束 输出信号
+		private const int PARAM_INT_MARKFIN_OUTPUTLOWVALID	= 41;	// 打标结束 输出信号低电平有效	
+		private const int PARAM_INT_MARKFIN_PULSETIME	= 42;	// 打标结束 输出脉冲时间
+		private const int PARAM_INT_MARKFIN_DELAY		= 43;	// 打标结束延时时间
+		private const int PARAM_INT_MARK_OUTPUT			= 44;	// 打标输出
+		private const int PARAM_INT_MARK_OUTPUTLOWVALID	= 45;	// 打标输出低电平有效
+		private const int PARAM_INT_MARKSTARTDELAY		= 46;	// 打标开始信号延时时间
 		private const int PARAM_INT_ENHARDFLY			= 47;	// 硬件On The Fly
 		private const int PARAM_INT_DOORINPUT			= 48;	// 门禁信号输入
 		private const int PARAM_INT_DOORINPUTLOWVALID	= 49;	// 门禁信号输入低电平有效
@@ -194,7 +194,7 @@ namespace MelriZo
 		private const int PARAM_INT_AUTORESETCOUNT			= 60;// 自动计数复位
 		private const int PARAM_INT_STOPIOHIGH				= 61;// 高电平生效
 		private const int PARAM_INT_STOPIOLOW				= 62;// 低电平生效
-		private const int PARAM_INT_ENEXEBARFILE			= 63;// 是否执行bat文件
+		private const int PARAM_INT_ENEXEBATFILE			= 63;// 是否执行bat文件
 
 		private const int PARAM_INT_ENPSW					= 64;// 启用密码
 
@@ -668,48 +668,48 @@ namespace MelriZo
 		}
 		public int MarkFinishOutput
 		{
-			get {return m_pParamI[PARAM_INT_MAEKFIN_OUTPUT];}
-			set {m_pParamI[PARAM_INT_MAEKFIN_OUTPUT] = value;}
+			get {return m_pParamI[PARAM_INT_MARKFIN_OUTPUT];}
+			set {m_pParamI[PARAM_INT_MARKFIN_OUTPUT] = value;}
 		}
 		public bool MarkFinishOutputLowValid 
 		{
 			get 
 			{ 
-				if (m_pParamI[PARAM_INT_MAEKFIN_OUTPUTLOWVALID] == 0)
+				if (m_pParamI[PARAM_INT_MARKFIN_OUTPUTLOWVALID] == 0)
 					return false;
 				return true;
 			}
-			set {m_pParamI[PARAM_INT_MAEKFIN_OUTPUTLOWVALID] = value?1:0;}
+			set {m_pParamI[PARAM_INT_MARKFIN_OUTPUTLOWVALID] = value?1:0;}
 		}
 		public int MarkFinishPulseTime
 		{
-			get {return m_pParamI[PARAM_INT_MAEKFIN_PULSETIME];}
-			set {m_pParamI[PARAM_INT_MAEKFIN_PULSETIME] = value;}
+			get {return m_pParamI[PARAM_INT_MARKFIN_PULSETIME];}
+			set {m_pParamI[PARAM_INT_MARKFIN_PULSETIME] = value;}
 		}
 		public int MarkFinishDelayTime
 		{
-			get {return m_pParamI[PARAM_INT_MAEKFIN_DELAY];}
-			set {m_pParamI[PARAM_INT_MAEKFIN_DELAY] = value;}
+			get {return m_pParamI[PARAM_INT_MARKFIN_DELAY];}
+			set {m_pParamI[PARAM_INT_MARKFIN_DELAY] = value;}
 		}
 		public int MarkingOutput
 		{
-			get {return m_pParamI[PARAM_INT_MAEK_OUTPUT];}
-			set {m_pParamI[PARAM_INT_MAEK_OUTPUT] = value;}
+			get {return m_pParamI[PARAM_INT_MARK_OUTPUT];}
+			set {m_pParamI[PARAM_INT_MARK_OUTPUT] = value;}
 		}
 		public bool MarkingOutputLowValid
 		{
 			get 
 			{ 
-				if (m_pParamI[PARAM_INT_MAEK_OUTPUTLOWVALID] == 0)
+				if (m_pParamI[PARAM_INT_MARK_OUTPUTLOWVALID] == 0)
 					return false;
 				return true;
 			}
-			set {m_pParamI[PARAM_INT_MAEK_OUTPUTLOWVALID] = value?1:0;}
+			set {m_pParamI[PARAM_INT_MARK_OUTPUTLOWVALID] = value?1:0;}
 		}
 		public int MarkStartDelayTime
 		{
-			get {return m_pParamI[PARAM_INT_MAEKSTARTDELAY];}
-			set {m_pParamI[PARAM_INT_MAEKSTARTDELAY] = value;}
+			get {return m_pParamI[PARAM_INT_MARKSTARTDELAY];}
+			set {m_pParamI[PARAM_INT_MARKSTARTDELAY] = value;}
 		}
 		public bool EnHardFly
 		{
@@ -836,11 +836,11 @@ namespace MelriZo
 		{
 			get
 			{
-				if (m_pParamI[PARAM_INT_ENEXEBARFILE] == 0)
+				if (m_pParamI[PARAM_INT_ENEXEBATFILE] == 0)
 					return false;
 				return true;
 			}
-			set{m_pParamI[PARAM_INT_ENEXEBARFILE] = value ? 1 : 0; }
+			set{m_pParamI[PARAM_INT_ENEXEBATFILE] = value ? 1 : 0; }
 		}
 
 		public bool EnablePassWord
